@@ -12,10 +12,10 @@ namespace PresentationData
         public string Url { get; set; }
         public string DescriptionTechnologie { get; set; }
         public string Commentaire { get; set; }
+        public DateTime DateEntree { get; set; }
         /// <summary>
         /// DateSortie is not nullable, so an ongoing entry still needs some value here.
         /// </summary>
-        public DateTime DateEntree { get; set; }
         public DateTime DateSortie { get; set; }
     }
 }
